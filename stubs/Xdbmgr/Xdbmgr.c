@@ -27,8 +27,7 @@ int CheckLicense(const uint16_t *pProdCode, const uint16_t *pProdName, int show)
  */
 void GetTimeLeft(const uint16_t *pProdCode, uint16_t *pTimeLeftOut, int iBufferSize)
 {
-    int iDaysLeft = 0;
-    int i = iBufferSize;
+    int i;
 
     (void)pProdCode;
     if (NULL == pTimeLeftOut || iBufferSize < 1)
@@ -36,15 +35,9 @@ void GetTimeLeft(const uint16_t *pProdCode, uint16_t *pTimeLeftOut, int iBufferS
         return;
     }
 
-    do
+    for (i = 0; i < iBufferSize - 1; i++)
     {
-        pTimeLeftOut[--i] = (uint16_t)('0' + iDaysLeft % 10);
-        iDaysLeft /= 10;
+        pTimeLeftOut[i] = ' ';
     }
-    while (iDaysLeft > 0 && i > 0);
-
-    while (i > 0)
-    {
-        pTimeLeftOut[--i] = ' ';
-    }
+    pTimeLeftOut[iBufferSize - 1] = '0';
 }
